@@ -3,6 +3,248 @@
 namespace AxXrMapLib
 {
 
+    /// <summary>
+    /// The Windows Forms wrapper of the native map control. The CLSID is the library's own, since
+    /// the native one is not known here. The control's callbacks reach this class through an
+    /// AxXrEventMulticaster sink and come out as the events below, with this control as sender.
+    /// </summary>
+    [System.Windows.Forms.AxHost.ClsidAttribute("{b60e0023-6b70-4127-b1db-0c1e282a8528}")]
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    public class AxXr : System.Windows.Forms.AxHost
+    {
+
+        private object ocx;
+
+        private AxXrMapLib.AxXrEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        public AxXr() :
+                base("b60e0023-6b70-4127-b1db-0c1e282a8528")
+        {
+        }
+
+        public event AxXrMapLib._IXrMapControlEvents_OnLayerConnectionErrorEventHandler OnLayerConnectionError;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnLayerConnectionCompletedEventHandler OnLayerConnectionCompleted;
+
+        public event System.EventHandler OnMapDrawCompleted;
+
+        public new event AxXrMapLib._IXrMapControlEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnExtensionCompletedEventHandler OnExtensionCompleted;
+
+        public event System.EventHandler OnEditSelectionChanged;
+
+        public event System.EventHandler OnEditSelectionChanging;
+
+        public event System.EventHandler OnEditBeforeDeleteRows;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnEditAddedRowEventHandler OnEditAddedRow;
+
+        public event System.EventHandler OnEditDeletedRows;
+
+        public event System.EventHandler OnEditModifiedRows;
+
+        public event System.EventHandler OnBeforeMapDrawing;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnCustomDrawEventHandler OnCustomDraw;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnRButtonDownEventHandler OnRButtonDown;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnRButtonUpEventHandler OnRButtonUp;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnLButtonDoubleClickEventHandler OnLButtonDoubleClick;
+
+        public event AxXrMapLib._IXrMapControlEvents_OnRButtonDoubleClickEventHandler OnRButtonDoubleClick;
+
+        public new event AxXrMapLib._IXrMapControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+        /// <summary>
+        /// Called by AxHost once the native control exists: the sink is connected to the control's
+        /// source interface, and stays connected until DetachSink.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxXrMapLib.AxXrEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(XrMapLib._IXrMapControlEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
+        }
+
+        protected override void AttachInterfaces()
+        {
+            this.ocx = this.GetOcx();
+        }
+
+        internal void RaiseOnOnLayerConnectionError(object sender, AxXrMapLib._IXrMapControlEvents_OnLayerConnectionErrorEvent e)
+        {
+            if ((this.OnLayerConnectionError != null))
+            {
+                this.OnLayerConnectionError(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLayerConnectionCompleted(object sender, AxXrMapLib._IXrMapControlEvents_OnLayerConnectionCompletedEvent e)
+        {
+            if ((this.OnLayerConnectionCompleted != null))
+            {
+                this.OnLayerConnectionCompleted(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMapDrawCompleted(object sender, System.EventArgs e)
+        {
+            if ((this.OnMapDrawCompleted != null))
+            {
+                this.OnMapDrawCompleted(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseMove(object sender, AxXrMapLib._IXrMapControlEvents_OnMouseMoveEvent e)
+        {
+            if ((this.OnMouseMove != null))
+            {
+                this.OnMouseMove(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLButtonDown(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonDownEvent e)
+        {
+            if ((this.OnLButtonDown != null))
+            {
+                this.OnLButtonDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLButtonUp(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonUpEvent e)
+        {
+            if ((this.OnLButtonUp != null))
+            {
+                this.OnLButtonUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnExtensionCompleted(object sender, AxXrMapLib._IXrMapControlEvents_OnExtensionCompletedEvent e)
+        {
+            if ((this.OnExtensionCompleted != null))
+            {
+                this.OnExtensionCompleted(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditSelectionChanged(object sender, System.EventArgs e)
+        {
+            if ((this.OnEditSelectionChanged != null))
+            {
+                this.OnEditSelectionChanged(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditSelectionChanging(object sender, System.EventArgs e)
+        {
+            if ((this.OnEditSelectionChanging != null))
+            {
+                this.OnEditSelectionChanging(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditBeforeDeleteRows(object sender, System.EventArgs e)
+        {
+            if ((this.OnEditBeforeDeleteRows != null))
+            {
+                this.OnEditBeforeDeleteRows(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditAddedRow(object sender, AxXrMapLib._IXrMapControlEvents_OnEditAddedRowEvent e)
+        {
+            if ((this.OnEditAddedRow != null))
+            {
+                this.OnEditAddedRow(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditDeletedRows(object sender, System.EventArgs e)
+        {
+            if ((this.OnEditDeletedRows != null))
+            {
+                this.OnEditDeletedRows(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnEditModifiedRows(object sender, System.EventArgs e)
+        {
+            if ((this.OnEditModifiedRows != null))
+            {
+                this.OnEditModifiedRows(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnBeforeMapDrawing(object sender, System.EventArgs e)
+        {
+            if ((this.OnBeforeMapDrawing != null))
+            {
+                this.OnBeforeMapDrawing(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnCustomDraw(object sender, AxXrMapLib._IXrMapControlEvents_OnCustomDrawEvent e)
+        {
+            if ((this.OnCustomDraw != null))
+            {
+                this.OnCustomDraw(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnRButtonDown(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonDownEvent e)
+        {
+            if ((this.OnRButtonDown != null))
+            {
+                this.OnRButtonDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnRButtonUp(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonUpEvent e)
+        {
+            if ((this.OnRButtonUp != null))
+            {
+                this.OnRButtonUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnLButtonDoubleClick(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonDoubleClickEvent e)
+        {
+            if ((this.OnLButtonDoubleClick != null))
+            {
+                this.OnLButtonDoubleClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnRButtonDoubleClick(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonDoubleClickEvent e)
+        {
+            if ((this.OnRButtonDoubleClick != null))
+            {
+                this.OnRButtonDoubleClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseWheel(object sender, AxXrMapLib._IXrMapControlEvents_OnMouseWheelEvent e)
+        {
+            if ((this.OnMouseWheel != null))
+            {
+                this.OnMouseWheel(sender, e);
+            }
+        }
+    }
+
 
     /// <summary>
     /// Carries the layer name reported when a layer fails to connect; the value is stored exactly

@@ -570,4 +570,108 @@ namespace XrMapLib
         [return: MarshalAs(UnmanagedType.Interface)]
         Projection CreateProjection();
     }
+
+    /// <summary>
+    /// The control's source interface, a pure dispinterface: the control calls a connected sink
+    /// late-bound through IDispatch by DispId, so each callback keeps its own DispId. The native
+    /// GUID is not known here; this one is the library's own.
+    /// </summary>
+    [ComImport()]
+    [Guid("774CA4DB-7F63-4D9A-BF1D-8B3F80662BCE")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    public interface _IXrMapControlEvents
+    {
+        [DispId(1)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnLayerConnectionError([In(), MarshalAs(UnmanagedType.BStr)] string layerName);
+
+        [DispId(2)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnLayerConnectionCompleted([In(), MarshalAs(UnmanagedType.BStr)] string layerName);
+
+        [DispId(3)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnMapDrawCompleted();
+
+        [DispId(4)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnMouseMove([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(5)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnLButtonDown([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(6)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnLButtonUp([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(7)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnExtensionCompleted([In(), MarshalAs(UnmanagedType.BStr)] string extensionID);
+
+        [DispId(8)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditSelectionChanged();
+
+        [DispId(9)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditSelectionChanging();
+
+        [DispId(10)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditBeforeDeleteRows();
+
+        [DispId(11)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditAddedRow([In()] int fID);
+
+        [DispId(12)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditDeletedRows();
+
+        [DispId(13)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnEditModifiedRows();
+
+        [DispId(14)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnBeforeMapDrawing();
+
+        [DispId(15)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnCustomDraw([In()] int hDC);
+
+        [DispId(16)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnRButtonDown([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(17)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnRButtonUp([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(18)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnLButtonDoubleClick([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(19)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnRButtonDoubleClick([In()] int x, [In()] int y, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+
+        [DispId(20)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void OnMouseWheel([In()] int delta, [In()] bool ctrlPressed, [In()] bool shiftPressed);
+    }
+
+    /// <summary>
+    /// The shape types of an Esri shapefile that ITool.CreateEsriShpFileHandler can create; each
+    /// value is the shape type code that the shapefile's header records.
+    /// </summary>
+    [Guid("0EF36478-0C7E-4B27-BBC3-A55852EF5667")]
+    public enum XrShapeTypeEnum
+    {
+        XrShapeTypePoint = 1,
+        XrShapeTypePolyline = 3,
+        XrShapeTypePolygon = 5,
+    }
 }
