@@ -10,8 +10,8 @@ namespace XrMapLib.Tests
             var flag = new ShapeResource();
             ((IShapeResource)flag).AddElement(new RectangleGraphicElement());
             Assert.True(resources.AddImageResource("north", "north.png"));
-            Assert.True(resources.AddShapeResource("flag", flag));
             Assert.True(resources.AddImageResource("south", "south.png"));
+            Assert.True(resources.AddShapeResource("flag", flag));
             return (Resources)resources;
         }
 

@@ -1,3 +1,6 @@
+// Shapefile reads and writes from test classes run in parallel failed at random under Mono.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace XrMapLib.Tests
 {
     using System.IO;
