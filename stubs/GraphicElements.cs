@@ -9,6 +9,18 @@ namespace XrMapLib
     /// </summary>
     public abstract class GraphicElement
     {
+        /// <summary>
+        /// Keeps a copy of lists unless one of them has under least points.
+        /// </summary>
+        protected static bool Take(CoordListCollection lists, int least, ref CoordListCollection kept)
+        {
+            if (lists.Exists(l => l.Count < least))
+            {
+                return false;
+            }
+            kept = lists.Copy();
+            return true;
+        }
     }
 
     /// <summary>
@@ -49,16 +61,6 @@ namespace XrMapLib
         {
             return Take(CoordsList, 2, ref this.parts);
         }
-
-        internal static bool Take(CoordListCollection lists, int least, ref CoordListCollection kept)
-        {
-            if (lists.Exists(l => l.Count < least))
-            {
-                return false;
-            }
-            kept = lists.Copy();
-            return true;
-        }
     }
 
     /// <summary>
@@ -73,7 +75,7 @@ namespace XrMapLib
         /// </summary>
         public bool SetPolygonList(CoordListCollection CoordsList)
         {
-            return PolylineGraphicElement.Take(CoordsList, 3, ref this.rings);
+            return Take(CoordsList, 3, ref this.rings);
         }
 
         public CoordListCollection GetPolygonListAsCopy()
