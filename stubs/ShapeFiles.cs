@@ -27,7 +27,7 @@ namespace XrMapLib
             {
                 this.shapeType = reader.ShapeType;
                 this.fields = reader.Fields.ToArray();
-                this.Table = new ShapeTable(reader.ToArray().Select(f => new ShapeRow(f, this.shapeType)));
+                this.Table = new ShapeTable(reader.Select(f => new ShapeRow(f, this.shapeType)));
             }
             this.reference = Reference;
         }
