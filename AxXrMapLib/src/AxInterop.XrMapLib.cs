@@ -86,7 +86,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnLayerConnectionError(object sender, AxXrMapLib._IXrMapControlEvents_OnLayerConnectionErrorEvent e)
         {
-            if ((this.OnLayerConnectionError != null))
+            if (this.OnLayerConnectionError != null)
             {
                 this.OnLayerConnectionError(sender, e);
             }
@@ -94,7 +94,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnLayerConnectionCompleted(object sender, AxXrMapLib._IXrMapControlEvents_OnLayerConnectionCompletedEvent e)
         {
-            if ((this.OnLayerConnectionCompleted != null))
+            if (this.OnLayerConnectionCompleted != null)
             {
                 this.OnLayerConnectionCompleted(sender, e);
             }
@@ -102,7 +102,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnMapDrawCompleted(object sender, System.EventArgs e)
         {
-            if ((this.OnMapDrawCompleted != null))
+            if (this.OnMapDrawCompleted != null)
             {
                 this.OnMapDrawCompleted(sender, e);
             }
@@ -110,7 +110,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnMouseMove(object sender, AxXrMapLib._IXrMapControlEvents_OnMouseMoveEvent e)
         {
-            if ((this.OnMouseMove != null))
+            if (this.OnMouseMove != null)
             {
                 this.OnMouseMove(sender, e);
             }
@@ -118,7 +118,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnLButtonDown(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonDownEvent e)
         {
-            if ((this.OnLButtonDown != null))
+            if (this.OnLButtonDown != null)
             {
                 this.OnLButtonDown(sender, e);
             }
@@ -126,7 +126,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnLButtonUp(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonUpEvent e)
         {
-            if ((this.OnLButtonUp != null))
+            if (this.OnLButtonUp != null)
             {
                 this.OnLButtonUp(sender, e);
             }
@@ -134,7 +134,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnExtensionCompleted(object sender, AxXrMapLib._IXrMapControlEvents_OnExtensionCompletedEvent e)
         {
-            if ((this.OnExtensionCompleted != null))
+            if (this.OnExtensionCompleted != null)
             {
                 this.OnExtensionCompleted(sender, e);
             }
@@ -142,7 +142,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditSelectionChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnEditSelectionChanged != null))
+            if (this.OnEditSelectionChanged != null)
             {
                 this.OnEditSelectionChanged(sender, e);
             }
@@ -150,7 +150,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditSelectionChanging(object sender, System.EventArgs e)
         {
-            if ((this.OnEditSelectionChanging != null))
+            if (this.OnEditSelectionChanging != null)
             {
                 this.OnEditSelectionChanging(sender, e);
             }
@@ -158,7 +158,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditBeforeDeleteRows(object sender, System.EventArgs e)
         {
-            if ((this.OnEditBeforeDeleteRows != null))
+            if (this.OnEditBeforeDeleteRows != null)
             {
                 this.OnEditBeforeDeleteRows(sender, e);
             }
@@ -166,7 +166,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditAddedRow(object sender, AxXrMapLib._IXrMapControlEvents_OnEditAddedRowEvent e)
         {
-            if ((this.OnEditAddedRow != null))
+            if (this.OnEditAddedRow != null)
             {
                 this.OnEditAddedRow(sender, e);
             }
@@ -174,7 +174,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditDeletedRows(object sender, System.EventArgs e)
         {
-            if ((this.OnEditDeletedRows != null))
+            if (this.OnEditDeletedRows != null)
             {
                 this.OnEditDeletedRows(sender, e);
             }
@@ -182,7 +182,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnEditModifiedRows(object sender, System.EventArgs e)
         {
-            if ((this.OnEditModifiedRows != null))
+            if (this.OnEditModifiedRows != null)
             {
                 this.OnEditModifiedRows(sender, e);
             }
@@ -190,7 +190,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnBeforeMapDrawing(object sender, System.EventArgs e)
         {
-            if ((this.OnBeforeMapDrawing != null))
+            if (this.OnBeforeMapDrawing != null)
             {
                 this.OnBeforeMapDrawing(sender, e);
             }
@@ -198,7 +198,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnCustomDraw(object sender, AxXrMapLib._IXrMapControlEvents_OnCustomDrawEvent e)
         {
-            if ((this.OnCustomDraw != null))
+            if (this.OnCustomDraw != null)
             {
                 this.OnCustomDraw(sender, e);
             }
@@ -206,7 +206,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnRButtonDown(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonDownEvent e)
         {
-            if ((this.OnRButtonDown != null))
+            if (this.OnRButtonDown != null)
             {
                 this.OnRButtonDown(sender, e);
             }
@@ -214,7 +214,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnRButtonUp(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonUpEvent e)
         {
-            if ((this.OnRButtonUp != null))
+            if (this.OnRButtonUp != null)
             {
                 this.OnRButtonUp(sender, e);
             }
@@ -222,7 +222,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnLButtonDoubleClick(object sender, AxXrMapLib._IXrMapControlEvents_OnLButtonDoubleClickEvent e)
         {
-            if ((this.OnLButtonDoubleClick != null))
+            if (this.OnLButtonDoubleClick != null)
             {
                 this.OnLButtonDoubleClick(sender, e);
             }
@@ -230,7 +230,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnRButtonDoubleClick(object sender, AxXrMapLib._IXrMapControlEvents_OnRButtonDoubleClickEvent e)
         {
-            if ((this.OnRButtonDoubleClick != null))
+            if (this.OnRButtonDoubleClick != null)
             {
                 this.OnRButtonDoubleClick(sender, e);
             }
@@ -238,7 +238,7 @@ namespace AxXrMapLib
 
         internal void RaiseOnOnMouseWheel(object sender, AxXrMapLib._IXrMapControlEvents_OnMouseWheelEvent e)
         {
-            if ((this.OnMouseWheel != null))
+            if (this.OnMouseWheel != null)
             {
                 this.OnMouseWheel(sender, e);
             }
